@@ -1,0 +1,6 @@
+namespace Syrevia_Automation
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}
